@@ -8,6 +8,8 @@ public class StartMenuController : MonoBehaviour {
 	private GameObject adController;
 
 	void OnEnable(){
+		//Find the ad controller
+		adController = GameObject.Find("LeadboltController"); 
 		Chartboost.didFailToLoadMoreApps += didFailToLoadMoreApps;
 	}
 
@@ -18,8 +20,6 @@ public class StartMenuController : MonoBehaviour {
 		//Find the loadingScreen's script=
 		loadingScreen = GameObject.FindGameObjectWithTag("LoadingScreen").GetComponent<LoadingScreen>();
 		loadingScreen.enableScreen(false);
-		//Find the ad controller
-		adController = GameObject.Find("LeadboltController"); 
 	}
 	
 	// Update is called once per frame
@@ -36,9 +36,6 @@ public class StartMenuController : MonoBehaviour {
 		Chartboost.didFailToLoadMoreApps -= didFailToLoadMoreApps;
 	}
 
-	/// <summary>
-	/// Needs adController, which Start sets after OnEnable has already subscribed.
-	/// </summary>
 	void didFailToLoadMoreApps(CBLocation location, CBImpressionError error){
 		adController.GetComponent<improveAd>().destroyBannerAd();
 		adController.GetComponent<improveAd>().loadAppWallAd();
